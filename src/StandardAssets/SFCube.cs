@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public partial class SFCube : MonoBehaviour {
+	
+	public SFCube() {
+		distanceAway = 5f;
+		distanceUp = 2f;
+		smooth = 1f;
+	}
+	
+	
+	void LateUpdate() {
+		targetPosition = follow.position + Vector3.up * distanceUp - follow.forward * distanceAway;
+		transform.position = Vector3.Lerp(transform.position, targetPosition, Time.deltaTime * smooth);
+		transform.LookAt(follow);
+	}
+}
