@@ -2,6 +2,8 @@ using UnityEngine;
 
 
 public partial class MoveCube : MonoBehaviour {
+	public float speed;
+	Vector3 movement;
 	public MoveCube() {
 		speed = 5f;
 	}

@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class SFCube : MonoBehaviour {
+	public float distanceAway, distanceUp, smooth;
+	public Transform follow;
+	Vector3 targetPosition;
 	
 	public SFCube() {
 		distanceAway = 5f;
