@@ -33,7 +33,7 @@ public partial class MoveCube : MonoBehaviour {
 			GetComponent<Rigidbody>().velocity = movement * speed;
 		}
 		
-		if ( GUI.Button(new Rect(buttW - 30, buttH, 60, buttH), "stop") ) {
+		if ( GUI.Button(new Rect(buttW - 30, buttH, buttH, buttH), "stop") ) {
 			movement = new Vector3(0f,0f,0f);
 			GetComponent<Rigidbody>().velocity = movement * speed;
 		}
